@@ -26,9 +26,9 @@ namespace MelteTra
         /// </summary>
         public void reInitialize( string applicationName, string path, string hotkey, Image icon  ) {
             lbl_ApplicationName.Text = applicationName;
-            // A 90 by 13 cap with AutoSize off keeps long names on one line of fixed width. The
+            // A 90 by 14 cap with AutoSize off keeps long names on one line of fixed width. The
             // full text stays readable in the tooltip.
-            lbl_ApplicationName.MaximumSize = new System.Drawing.Size(90, 13);
+            lbl_ApplicationName.MaximumSize = new System.Drawing.Size(90, 14);
             lbl_ApplicationName.AutoSize = false;
             toolTip1.SetToolTip(lbl_ApplicationName, lbl_ApplicationName.Text);
             // "N/A" means no hotkey is set.
@@ -38,7 +38,7 @@ namespace MelteTra
                 toolTip1.SetToolTip(this, "No Hotkeys set");
             lbl_ApplicationPath.Text = path;
             toolTip1.SetToolTip(lbl_ApplicationPath, lbl_ApplicationPath.Text);
-            lbl_ApplicationPath.MaximumSize = new System.Drawing.Size(100, 13);
+            lbl_ApplicationPath.MaximumSize = new System.Drawing.Size(100, 14);
             lbl_ApplicationName.AutoSize = false;
             picture_Icon.Image = icon;
             cmb_ExecuteMode.SelectedIndex = 0;
@@ -60,7 +60,7 @@ namespace MelteTra
             mainForm = _mainForm;
             hostApplication = _hostApplication;
             lbl_ApplicationName.Text = applicationName;
-            lbl_ApplicationName.MaximumSize = new System.Drawing.Size(90, 13);
+            lbl_ApplicationName.MaximumSize = new System.Drawing.Size(90, 14);
             lbl_ApplicationName.AutoSize = false;
             toolTip1.SetToolTip(lbl_ApplicationName, lbl_ApplicationName.Text);
             if (hotkey != "N/A")
@@ -68,7 +68,7 @@ namespace MelteTra
             else
                 toolTip1.SetToolTip(this, "No Hotkeys set");
             lbl_ApplicationPath.Text = path;
-            lbl_ApplicationPath.MaximumSize = new System.Drawing.Size(100, 13);
+            lbl_ApplicationPath.MaximumSize = new System.Drawing.Size(100, 14);
             lbl_ApplicationName.AutoSize = false;
             toolTip1.SetToolTip(lbl_ApplicationPath , lbl_ApplicationPath.Text);
             picture_Icon.Image = icon;
