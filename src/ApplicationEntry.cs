@@ -83,7 +83,7 @@ namespace MelteTra
                 cmb_ExecuteMode.SelectedIndex = 1;
         }
 
-        private void btn_Execute_Click(object sender, EventArgs e)
+        public void btn_Execute_Click(object sender, EventArgs e)
         {
             ProcessStartInfo info = new ProcessStartInfo();
             info.UseShellExecute = true;

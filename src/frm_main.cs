@@ -21,6 +21,11 @@ namespace MelteTra
         bool loading;
 
         /// <summary>
+        /// The Ctrl+Shift keys this window answers to, "N/A" never among them.
+        /// </summary>
+        HashSet<string> hotkeys = new HashSet<string>();
+
+        /// <summary>
         /// One line for each application: name, path, hotkey and running mode, tab separated.
         /// </summary>
         string settingsPath
@@ -54,6 +59,7 @@ namespace MelteTra
             ApplicationDetails application = new ApplicationDetails(this, applicationName, path, hotkey, icon, runningMode);
             listOfApplications.Add(application);
             flowpanel_Applications.Controls.Add(application.applicationEntry);
+            changeHotkey("N/A", hotkey);
             saveSettings();
         }
 
@@ -77,6 +83,8 @@ namespace MelteTra
             {
                 listOfApplications.Remove(ad);
                 flowpanel_Applications.Controls.Remove(ad.applicationEntry);
+                if (!listOfApplications.Any(other => other.hotkey == ad.hotkey))
+                    hotkeys.Remove(ad.hotkey);
             }
             saveSettings();
         }
@@ -111,8 +119,29 @@ namespace MelteTra
             saveSettings();
         }
 
+        /// <summary>
+        /// Called before the entry's hotkey is overwritten, so that entry still holds the old key.
+        /// </summary>
         public void changeHotkey(string oldHotkey, string newHotkey)
         {
+            if (listOfApplications.Count(ad => ad.hotkey == oldHotkey) <= 1)
+                hotkeys.Remove(oldHotkey);
+            if (newHotkey != "N/A")
+                hotkeys.Add(newHotkey);
+        }
+
+        /// <summary>
+        /// Ctrl+Shift+key runs every entry with that hotkey, whichever control has the focus.
+        /// The key codes of A to Z and of D1 to D9 are the characters the hotkeys are named by.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            string hotkey = ((char)(keyData & Keys.KeyCode)).ToString();
+            if ((keyData & Keys.Modifiers) != (Keys.Control | Keys.Shift) || !hotkeys.Contains(hotkey))
+                return base.ProcessCmdKey(ref msg, keyData);
+            foreach (ApplicationDetails ad in listOfApplications.Where(ad => ad.hotkey == hotkey))
+                ad.applicationEntry.btn_Execute_Click(this, EventArgs.Empty);
+            return true;
         }
     }
 }
