@@ -21,11 +21,6 @@ namespace MelteTra
         bool loading;
 
         /// <summary>
-        /// The Ctrl+Shift keys this window answers to, "N/A" never among them.
-        /// </summary>
-        HashSet<string> hotkeys = new HashSet<string>();
-
-        /// <summary>
         /// One line for each application: name, path, hotkey and running mode, tab separated.
         /// </summary>
         string settingsPath
@@ -59,7 +54,6 @@ namespace MelteTra
             ApplicationDetails application = new ApplicationDetails(this, applicationName, path, hotkey, icon, runningMode);
             listOfApplications.Add(application);
             flowpanel_Applications.Controls.Add(application.applicationEntry);
-            changeHotkey("N/A", hotkey);
             saveSettings();
         }
 
@@ -83,8 +77,6 @@ namespace MelteTra
             {
                 listOfApplications.Remove(ad);
                 flowpanel_Applications.Controls.Remove(ad.applicationEntry);
-                if (!listOfApplications.Any(other => other.hotkey == ad.hotkey))
-                    hotkeys.Remove(ad.hotkey);
             }
             saveSettings();
         }
@@ -120,26 +112,25 @@ namespace MelteTra
         }
 
         /// <summary>
-        /// Called before the entry's hotkey is overwritten, so that entry still holds the old key.
+        /// The keys this window answers to are read from the entries at each key press, so the
+        /// new hotkey takes over from the old one as soon as the entry holds it.
         /// </summary>
         public void changeHotkey(string oldHotkey, string newHotkey)
         {
-            if (listOfApplications.Count(ad => ad.hotkey == oldHotkey) <= 1)
-                hotkeys.Remove(oldHotkey);
-            if (newHotkey != "N/A")
-                hotkeys.Add(newHotkey);
         }
 
         /// <summary>
         /// Ctrl+Shift+key runs every entry with that hotkey, whichever control has the focus.
-        /// The key codes of A to Z and of D1 to D9 are the characters the hotkeys are named by.
+        /// The key codes of A to Z and of D1 to D9 are the characters the hotkeys are named by,
+        /// and no key is named "N/A".
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             string hotkey = ((char)(keyData & Keys.KeyCode)).ToString();
-            if ((keyData & Keys.Modifiers) != (Keys.Control | Keys.Shift) || !hotkeys.Contains(hotkey))
+            List<ApplicationDetails> held = listOfApplications.Where(ad => ad.hotkey == hotkey).ToList();
+            if ((keyData & Keys.Modifiers) != (Keys.Control | Keys.Shift) || held.Count == 0)
                 return base.ProcessCmdKey(ref msg, keyData);
-            foreach (ApplicationDetails ad in listOfApplications.Where(ad => ad.hotkey == hotkey))
+            foreach (ApplicationDetails ad in held)
                 ad.applicationEntry.btn_Execute_Click(this, EventArgs.Empty);
             return true;
         }
