@@ -25,6 +25,8 @@ namespace MelteTra
         /// if the index actually changes, that mode is saved.
         /// </summary>
         public void reInitialize( string applicationName, string path, string hotkey, Image icon  ) {
+            // Fits the label to the new name again, as in the constructor, before its width is fixed.
+            lbl_ApplicationName.AutoSize = true;
             lbl_ApplicationName.Text = applicationName;
             // A 90 by 14 cap with AutoSize off keeps long names on one line of fixed width. The
             // full text stays readable in the tooltip.

@@ -101,7 +101,9 @@ namespace MelteTra.Tests
             menu(shown[1], "Change Application Settings");
             // Keeping its own path is no duplicate.
             Assert.Empty(answering("No", () => submit("Renamed", two, "C")));
-            Assert.Equal("Renamed", text(shown[1], "lbl_ApplicationName"));
+            Label name = find<Label>(shown[1], "lbl_ApplicationName");
+            Assert.Equal("Renamed", name.Text);
+            Assert.Equal(name.PreferredSize.Width, name.Width);
             Assert.Equal(new[] { "One\t" + one + "\tA\tNormal", "Renamed\t" + two + "\tC\tNormal" }, saved);
         }
 
