@@ -126,6 +126,7 @@ namespace MelteTra
             // 
             // cmb_hotkeys
             // 
+            this.cmb_hotkeys.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_hotkeys.FormattingEnabled = true;
             this.cmb_hotkeys.Items.AddRange(new object[] {
             "N/A",

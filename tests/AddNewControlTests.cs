@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace MelteTra.Tests
             Assert.Single(answering("OK", () => submit("One", "/no/such/file", "N/A")));
             Assert.False(dialog.IsDisposed);
             Assert.False(File.Exists(settingsFile));
+        }
+
+        [Fact]
+        public void TypingInTheHotkeyBoxPicksAKeyFromTheList()
+        {
+            find<Button>(start(), "btn_AddNewApplication").PerformClick();
+            frm_AddNewControl dialog = Application.OpenForms.OfType<frm_AddNewControl>().Single();
+            ComboBox hotkeys = find<ComboBox>(dialog, "cmb_hotkeys");
+            string one = script("one");
+
+            runSteps(dialog, () => hotkeys.Focus(), () => xdotool(hotkeys, "type z"), () => submit("One", one, null));
+            Assert.Equal(new[] { "One\t" + one + "\tZ\tNormal" }, saved);
         }
 
         [Fact]

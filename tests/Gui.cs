@@ -96,14 +96,15 @@ namespace MelteTra.Tests
         }
 
         /// <summary>
-        /// Fills the open add/edit dialog and presses Submit.
+        /// Fills the open add/edit dialog and presses Submit. A null hotkey is left as it is.
         /// </summary>
         protected static frm_AddNewControl submit(string name, string path, string hotkey)
         {
             frm_AddNewControl dialog = Application.OpenForms.OfType<frm_AddNewControl>().Single();
             find<TextBox>(dialog, "txtb_EnterApplicationName").Text = name;
             find<Label>(dialog, "lbl_ApplicationPath").Text = path;
-            find<ComboBox>(dialog, "cmb_hotkeys").SelectedItem = hotkey;
+            if (hotkey != null)
+                find<ComboBox>(dialog, "cmb_hotkeys").SelectedItem = hotkey;
             find<Button>(dialog, "btn_Submit").PerformClick();
             return dialog;
         }
