@@ -21,8 +21,8 @@ namespace MelteTra
         ApplicationDetails hostApplication;
 
         /// <summary>
-        /// Refreshes the row for new details. The execute mode is always reset to Normal here, and
-        /// if the index actually changes, that mode is saved.
+        /// Refreshes the row for new details. The execute mode shown stays the entry's own, so an
+        /// edit keeps it.
         /// </summary>
         public void reInitialize( string applicationName, string path, string hotkey, Image icon  ) {
             // Fits the label to the new name again, as in the constructor, before its width is fixed.
@@ -43,7 +43,7 @@ namespace MelteTra
             lbl_ApplicationPath.MaximumSize = new System.Drawing.Size(100, 14);
             lbl_ApplicationName.AutoSize = false;
             picture_Icon.Image = icon;
-            cmb_ExecuteMode.SelectedIndex = 0;
+            cmb_ExecuteMode.SelectedIndex = hostApplication.runningMode == "Normal" ? 0 : 1;
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace MelteTra
         }
 
         /// <summary>
-        /// This also fires when code changes SelectedIndex, including in the constructor and in
-        /// reInitialize. Each change writes the mode back and saves settings.
+        /// This also fires when code changes SelectedIndex, as the constructor does. Each change
+        /// writes the mode back and saves settings.
         /// </summary>
         private void cmb_ExecuteMode_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -89,7 +89,7 @@ namespace MelteTra.Tests
         public void EditThroughTheDialogChangesTheRowAndTheFile()
         {
             string one = script("one"), two = script("two");
-            frm_main main = start("One\t" + one + "\tA\tNormal", "Two\t" + two + "\tB\tNormal");
+            frm_main main = start("One\t" + one + "\tA\tNormal", "Two\t" + two + "\tB\tAdministrator");
             ApplicationEntry[] shown = rows(main);
 
             // With two rows ticked there is no telling which to edit.
@@ -104,7 +104,9 @@ namespace MelteTra.Tests
             Label name = find<Label>(shown[1], "lbl_ApplicationName");
             Assert.Equal("Renamed", name.Text);
             Assert.Equal(name.PreferredSize.Width, name.Width);
-            Assert.Equal(new[] { "One\t" + one + "\tA\tNormal", "Renamed\t" + two + "\tC\tNormal" }, saved);
+            // The edit keeps the entry's execute mode.
+            Assert.Equal("Administrator", text(shown[1], "cmb_ExecuteMode"));
+            Assert.Equal(new[] { "One\t" + one + "\tA\tNormal", "Renamed\t" + two + "\tC\tAdministrator" }, saved);
         }
 
         [Fact]
