@@ -179,6 +179,7 @@ namespace MelteTra
                     // always replaces the previous icon.
                     appicon = Icon.ExtractAssociatedIcon(lbl_ApplicationPath.Text);
                     picture_icon.Image = (Image)appicon.ToBitmap();
+                    appicon.Dispose();
                 }
             }
         }
