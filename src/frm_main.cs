@@ -38,7 +38,10 @@ namespace MelteTra
             {
                 string[] fields = line.Split('\t');
                 // The icon is taken again from the file, as Browse does.
-                Image icon = File.Exists(fields[1]) ? Icon.ExtractAssociatedIcon(fields[1]).ToBitmap() : null;
+                Image icon = null;
+                if (File.Exists(fields[1]))
+                    using (Icon fileIcon = Icon.ExtractAssociatedIcon(fields[1]))
+                        icon = fileIcon.ToBitmap();
                 addNewApplicationEntry(fields[0], fields[1], fields[2], icon, fields[3]);
             }
             loading = false;
