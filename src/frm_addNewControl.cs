@@ -178,7 +178,7 @@ namespace MelteTra
                     // The icon shown is taken from the chosen file itself, so picking a new file
                     // always replaces the previous icon.
                     appicon = Icon.ExtractAssociatedIcon(lbl_ApplicationPath.Text);
-                    picture_icon.Image = (Image)appicon.ToBitmap();
+                    picture_icon.Image = appicon.ToBitmap();
                     appicon.Dispose();
                 }
             }
