@@ -5,18 +5,18 @@ using System.Diagnostics;
 
 namespace MelteTra
 {
+    /// <summary>
+    /// ApplicationEntry is the container of our current application.
+    /// It contains references and information about our
+    /// Application. Examples would be, application icon, 
+    /// ExecuteMode ( as Administrator, as normal).  
+    /// </summary>
     public partial class ApplicationEntry : UserControl
     {
         public CheckBox checkbox;
         frm_main mainForm;
         /// <summary>
-        /// ApplicationEntry is the container of our current application.
-        /// It contains references and information about our
-        /// Application. Examples would be, application icon, 
-        /// ExecuteMode ( as Administrator, as normal).  
-        /// </summary>
-        /// <summary>
-        /// hostApplication refers to an object of this applications as normal.
+        /// hostApplication holds the details of the application this row shows.
         /// </summary>
         ApplicationDetails hostApplication;
 
@@ -47,10 +47,10 @@ namespace MelteTra
         }
 
         /// <summary>
-        /// Initiate a new application containter, describing our Application
+        /// Initiate a new application container, describing our Application
         /// </summary>
         /// <param name="_mainForm">allows to access main form .</param>
-        /// <param name="_hostApplication">reference to our application as normal</param>
+        /// <param name="_hostApplication">the details of the application this row shows</param>
         /// <param name="applicationName">name of our application</param>
         /// <param name="path">path to our application</param>
         /// <param name="hotkey">hotkey for this application</param>
